@@ -1,0 +1,6 @@
+namespace TestApplication
+{
+    partial class Form1
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace TestApplication
+{
+    /// <summary>
+    /// One timing sample; reported only if MeasureType matches a name in UploadData.
+    /// </summary>
+    class MeasuredTime
+    {
+        public string MeasureType { get; set; }
+        public double Milisecons { get; set; }
+    }
+}
