@@ -18,6 +18,7 @@ stop() { kill "${PIDS[@]}" 2>/dev/null; wait 2>/dev/null; }
 trap stop EXIT
 bash 003_WCFServiceLibrary/host/setup-cert.sh
 start wcf-host "WCF host started" mono 003_WCFServiceLibrary/host/bin/Debug/net48/WCFServiceHost.exe || exit 1
+start web-api "Web API server started" mono 004_WebAPIServerClasses/host/bin/Debug/net48/WebAPIHost.exe || exit 1
 fail=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   mono "$XUNIT" "$dll" -noshadow || fail=1
