@@ -17,7 +17,7 @@ namespace TestApplication
         {
             InitializeComponent();
 
-            _ip = "testserver.example";
+            _ip = Properties.Settings.Default.ServerIP;
 
         }
 

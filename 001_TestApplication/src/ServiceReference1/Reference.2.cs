@@ -2,1134 +2,997 @@ namespace TestApplication.ServiceReference1 {
     using System;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnFormat1 : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReturnFormat1", Namespace="http://schemas.datacontract.org/2004/07/TestApplication")]
+    public partial class ReturnFormat1 : ReturnFormatParent {
         
-        private string Data1Field;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string Data1 {
-            get {
-                return this.Data1Field;
-            }
-            set {
-                this.Data1Field = value;
-                this.RaisePropertyChanged("Data1");
-            }
-        }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnFormat5 : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReturnFormat20", Namespace="http://schemas.datacontract.org/2004/07/TestApplication")]
+    public partial class ReturnFormat20 : ReturnFormatParent {
         
-        private string Data1Field;
-        
-        private string Data2Field;
-        
-        private string Data3Field;
-        
-        private string Data4Field;
-        
-        private string Data5Field;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string Data1 {
-            get {
-                return this.Data1Field;
-            }
-            set {
-                this.Data1Field = value;
-                this.RaisePropertyChanged("Data1");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string Data2 {
-            get {
-                return this.Data2Field;
-            }
-            set {
-                this.Data2Field = value;
-                this.RaisePropertyChanged("Data2");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public string Data3 {
-            get {
-                return this.Data3Field;
-            }
-            set {
-                this.Data3Field = value;
-                this.RaisePropertyChanged("Data3");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
-        public string Data4 {
-            get {
-                return this.Data4Field;
-            }
-            set {
-                this.Data4Field = value;
-                this.RaisePropertyChanged("Data4");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
-        public string Data5 {
-            get {
-                return this.Data5Field;
-            }
-            set {
-                this.Data5Field = value;
-                this.RaisePropertyChanged("Data5");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnFormat10 : object, System.ComponentModel.INotifyPropertyChanged {
-        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data10Field;
         
-        private string Data1Field;
-        
-        private string Data2Field;
-        
-        private string Data3Field;
-        
-        private string Data4Field;
-        
-        private string Data5Field;
-        
-        private string Data6Field;
-        
-        private string Data7Field;
-        
-        private string Data8Field;
-        
-        private string Data9Field;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string Data1 {
-            get {
-                return this.Data1Field;
-            }
-            set {
-                this.Data1Field = value;
-                this.RaisePropertyChanged("Data1");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
-        public string Data10 {
-            get {
-                return this.Data10Field;
-            }
-            set {
-                this.Data10Field = value;
-                this.RaisePropertyChanged("Data10");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
-        public string Data2 {
-            get {
-                return this.Data2Field;
-            }
-            set {
-                this.Data2Field = value;
-                this.RaisePropertyChanged("Data2");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
-        public string Data3 {
-            get {
-                return this.Data3Field;
-            }
-            set {
-                this.Data3Field = value;
-                this.RaisePropertyChanged("Data3");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
-        public string Data4 {
-            get {
-                return this.Data4Field;
-            }
-            set {
-                this.Data4Field = value;
-                this.RaisePropertyChanged("Data4");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
-        public string Data5 {
-            get {
-                return this.Data5Field;
-            }
-            set {
-                this.Data5Field = value;
-                this.RaisePropertyChanged("Data5");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
-        public string Data6 {
-            get {
-                return this.Data6Field;
-            }
-            set {
-                this.Data6Field = value;
-                this.RaisePropertyChanged("Data6");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
-        public string Data7 {
-            get {
-                return this.Data7Field;
-            }
-            set {
-                this.Data7Field = value;
-                this.RaisePropertyChanged("Data7");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
-        public string Data8 {
-            get {
-                return this.Data8Field;
-            }
-            set {
-                this.Data8Field = value;
-                this.RaisePropertyChanged("Data8");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
-        public string Data9 {
-            get {
-                return this.Data9Field;
-            }
-            set {
-                this.Data9Field = value;
-                this.RaisePropertyChanged("Data9");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnFormat20 : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string Data10Field;
-        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data11Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data12Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data13Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data14Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data15Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data16Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data17Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data18Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data19Field;
         
-        private string Data1Field;
-        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data20Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data2Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data3Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data4Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data5Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data6Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data7Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data8Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data9Field;
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string Data1 {
-            get {
-                return this.Data1Field;
-            }
-            set {
-                this.Data1Field = value;
-                this.RaisePropertyChanged("Data1");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data10 {
             get {
                 return this.Data10Field;
             }
             set {
-                this.Data10Field = value;
-                this.RaisePropertyChanged("Data10");
+                if ((object.ReferenceEquals(this.Data10Field, value) != true)) {
+                    this.Data10Field = value;
+                    this.RaisePropertyChanged("Data10");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data11 {
             get {
                 return this.Data11Field;
             }
             set {
-                this.Data11Field = value;
-                this.RaisePropertyChanged("Data11");
+                if ((object.ReferenceEquals(this.Data11Field, value) != true)) {
+                    this.Data11Field = value;
+                    this.RaisePropertyChanged("Data11");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data12 {
             get {
                 return this.Data12Field;
             }
             set {
-                this.Data12Field = value;
-                this.RaisePropertyChanged("Data12");
+                if ((object.ReferenceEquals(this.Data12Field, value) != true)) {
+                    this.Data12Field = value;
+                    this.RaisePropertyChanged("Data12");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data13 {
             get {
                 return this.Data13Field;
             }
             set {
-                this.Data13Field = value;
-                this.RaisePropertyChanged("Data13");
+                if ((object.ReferenceEquals(this.Data13Field, value) != true)) {
+                    this.Data13Field = value;
+                    this.RaisePropertyChanged("Data13");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data14 {
             get {
                 return this.Data14Field;
             }
             set {
-                this.Data14Field = value;
-                this.RaisePropertyChanged("Data14");
+                if ((object.ReferenceEquals(this.Data14Field, value) != true)) {
+                    this.Data14Field = value;
+                    this.RaisePropertyChanged("Data14");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data15 {
             get {
                 return this.Data15Field;
             }
             set {
-                this.Data15Field = value;
-                this.RaisePropertyChanged("Data15");
+                if ((object.ReferenceEquals(this.Data15Field, value) != true)) {
+                    this.Data15Field = value;
+                    this.RaisePropertyChanged("Data15");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data16 {
             get {
                 return this.Data16Field;
             }
             set {
-                this.Data16Field = value;
-                this.RaisePropertyChanged("Data16");
+                if ((object.ReferenceEquals(this.Data16Field, value) != true)) {
+                    this.Data16Field = value;
+                    this.RaisePropertyChanged("Data16");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data17 {
             get {
                 return this.Data17Field;
             }
             set {
-                this.Data17Field = value;
-                this.RaisePropertyChanged("Data17");
+                if ((object.ReferenceEquals(this.Data17Field, value) != true)) {
+                    this.Data17Field = value;
+                    this.RaisePropertyChanged("Data17");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data18 {
             get {
                 return this.Data18Field;
             }
             set {
-                this.Data18Field = value;
-                this.RaisePropertyChanged("Data18");
+                if ((object.ReferenceEquals(this.Data18Field, value) != true)) {
+                    this.Data18Field = value;
+                    this.RaisePropertyChanged("Data18");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data19 {
             get {
                 return this.Data19Field;
             }
             set {
-                this.Data19Field = value;
-                this.RaisePropertyChanged("Data19");
+                if ((object.ReferenceEquals(this.Data19Field, value) != true)) {
+                    this.Data19Field = value;
+                    this.RaisePropertyChanged("Data19");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data2 {
             get {
                 return this.Data2Field;
             }
             set {
-                this.Data2Field = value;
-                this.RaisePropertyChanged("Data2");
+                if ((object.ReferenceEquals(this.Data2Field, value) != true)) {
+                    this.Data2Field = value;
+                    this.RaisePropertyChanged("Data2");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data20 {
             get {
                 return this.Data20Field;
             }
             set {
-                this.Data20Field = value;
-                this.RaisePropertyChanged("Data20");
+                if ((object.ReferenceEquals(this.Data20Field, value) != true)) {
+                    this.Data20Field = value;
+                    this.RaisePropertyChanged("Data20");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data3 {
             get {
                 return this.Data3Field;
             }
             set {
-                this.Data3Field = value;
-                this.RaisePropertyChanged("Data3");
+                if ((object.ReferenceEquals(this.Data3Field, value) != true)) {
+                    this.Data3Field = value;
+                    this.RaisePropertyChanged("Data3");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data4 {
             get {
                 return this.Data4Field;
             }
             set {
-                this.Data4Field = value;
-                this.RaisePropertyChanged("Data4");
+                if ((object.ReferenceEquals(this.Data4Field, value) != true)) {
+                    this.Data4Field = value;
+                    this.RaisePropertyChanged("Data4");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data5 {
             get {
                 return this.Data5Field;
             }
             set {
-                this.Data5Field = value;
-                this.RaisePropertyChanged("Data5");
+                if ((object.ReferenceEquals(this.Data5Field, value) != true)) {
+                    this.Data5Field = value;
+                    this.RaisePropertyChanged("Data5");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data6 {
             get {
                 return this.Data6Field;
             }
             set {
-                this.Data6Field = value;
-                this.RaisePropertyChanged("Data6");
+                if ((object.ReferenceEquals(this.Data6Field, value) != true)) {
+                    this.Data6Field = value;
+                    this.RaisePropertyChanged("Data6");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=17)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data7 {
             get {
                 return this.Data7Field;
             }
             set {
-                this.Data7Field = value;
-                this.RaisePropertyChanged("Data7");
+                if ((object.ReferenceEquals(this.Data7Field, value) != true)) {
+                    this.Data7Field = value;
+                    this.RaisePropertyChanged("Data7");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=18)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data8 {
             get {
                 return this.Data8Field;
             }
             set {
-                this.Data8Field = value;
-                this.RaisePropertyChanged("Data8");
+                if ((object.ReferenceEquals(this.Data8Field, value) != true)) {
+                    this.Data8Field = value;
+                    this.RaisePropertyChanged("Data8");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=19)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data9 {
             get {
                 return this.Data9Field;
             }
             set {
-                this.Data9Field = value;
-                this.RaisePropertyChanged("Data9");
+                if ((object.ReferenceEquals(this.Data9Field, value) != true)) {
+                    this.Data9Field = value;
+                    this.RaisePropertyChanged("Data9");
+                }
             }
         }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnFormat40 : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReturnFormat40", Namespace="http://schemas.datacontract.org/2004/07/TestApplication")]
+    public partial class ReturnFormat40 : ReturnFormatParent {
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data10Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data11Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data12Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data13Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data14Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data15Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data16Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data17Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data18Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data19Field;
         
-        private string Data1Field;
-        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data20Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data21Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data22Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data23Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data24Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data25Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data26Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data27Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data28Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data29Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data2Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data30Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data31Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data32Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data33Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data34Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data35Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data36Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data37Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data38Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data39Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data3Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data40Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data4Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data5Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data6Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data7Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data8Field;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Data9Field;
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
-        public string Data1 {
-            get {
-                return this.Data1Field;
-            }
-            set {
-                this.Data1Field = value;
-                this.RaisePropertyChanged("Data1");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data10 {
             get {
                 return this.Data10Field;
             }
             set {
-                this.Data10Field = value;
-                this.RaisePropertyChanged("Data10");
+                if ((object.ReferenceEquals(this.Data10Field, value) != true)) {
+                    this.Data10Field = value;
+                    this.RaisePropertyChanged("Data10");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data11 {
             get {
                 return this.Data11Field;
             }
             set {
-                this.Data11Field = value;
-                this.RaisePropertyChanged("Data11");
+                if ((object.ReferenceEquals(this.Data11Field, value) != true)) {
+                    this.Data11Field = value;
+                    this.RaisePropertyChanged("Data11");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data12 {
             get {
                 return this.Data12Field;
             }
             set {
-                this.Data12Field = value;
-                this.RaisePropertyChanged("Data12");
+                if ((object.ReferenceEquals(this.Data12Field, value) != true)) {
+                    this.Data12Field = value;
+                    this.RaisePropertyChanged("Data12");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data13 {
             get {
                 return this.Data13Field;
             }
             set {
-                this.Data13Field = value;
-                this.RaisePropertyChanged("Data13");
+                if ((object.ReferenceEquals(this.Data13Field, value) != true)) {
+                    this.Data13Field = value;
+                    this.RaisePropertyChanged("Data13");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data14 {
             get {
                 return this.Data14Field;
             }
             set {
-                this.Data14Field = value;
-                this.RaisePropertyChanged("Data14");
+                if ((object.ReferenceEquals(this.Data14Field, value) != true)) {
+                    this.Data14Field = value;
+                    this.RaisePropertyChanged("Data14");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data15 {
             get {
                 return this.Data15Field;
             }
             set {
-                this.Data15Field = value;
-                this.RaisePropertyChanged("Data15");
+                if ((object.ReferenceEquals(this.Data15Field, value) != true)) {
+                    this.Data15Field = value;
+                    this.RaisePropertyChanged("Data15");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=7)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data16 {
             get {
                 return this.Data16Field;
             }
             set {
-                this.Data16Field = value;
-                this.RaisePropertyChanged("Data16");
+                if ((object.ReferenceEquals(this.Data16Field, value) != true)) {
+                    this.Data16Field = value;
+                    this.RaisePropertyChanged("Data16");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=8)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data17 {
             get {
                 return this.Data17Field;
             }
             set {
-                this.Data17Field = value;
-                this.RaisePropertyChanged("Data17");
+                if ((object.ReferenceEquals(this.Data17Field, value) != true)) {
+                    this.Data17Field = value;
+                    this.RaisePropertyChanged("Data17");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=9)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data18 {
             get {
                 return this.Data18Field;
             }
             set {
-                this.Data18Field = value;
-                this.RaisePropertyChanged("Data18");
+                if ((object.ReferenceEquals(this.Data18Field, value) != true)) {
+                    this.Data18Field = value;
+                    this.RaisePropertyChanged("Data18");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=10)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data19 {
             get {
                 return this.Data19Field;
             }
             set {
-                this.Data19Field = value;
-                this.RaisePropertyChanged("Data19");
+                if ((object.ReferenceEquals(this.Data19Field, value) != true)) {
+                    this.Data19Field = value;
+                    this.RaisePropertyChanged("Data19");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=11)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data2 {
             get {
                 return this.Data2Field;
             }
             set {
-                this.Data2Field = value;
-                this.RaisePropertyChanged("Data2");
+                if ((object.ReferenceEquals(this.Data2Field, value) != true)) {
+                    this.Data2Field = value;
+                    this.RaisePropertyChanged("Data2");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=12)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data20 {
             get {
                 return this.Data20Field;
             }
             set {
-                this.Data20Field = value;
-                this.RaisePropertyChanged("Data20");
+                if ((object.ReferenceEquals(this.Data20Field, value) != true)) {
+                    this.Data20Field = value;
+                    this.RaisePropertyChanged("Data20");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=13)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data21 {
             get {
                 return this.Data21Field;
             }
             set {
-                this.Data21Field = value;
-                this.RaisePropertyChanged("Data21");
+                if ((object.ReferenceEquals(this.Data21Field, value) != true)) {
+                    this.Data21Field = value;
+                    this.RaisePropertyChanged("Data21");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=14)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data22 {
             get {
                 return this.Data22Field;
             }
             set {
-                this.Data22Field = value;
-                this.RaisePropertyChanged("Data22");
+                if ((object.ReferenceEquals(this.Data22Field, value) != true)) {
+                    this.Data22Field = value;
+                    this.RaisePropertyChanged("Data22");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=15)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data23 {
             get {
                 return this.Data23Field;
             }
             set {
-                this.Data23Field = value;
-                this.RaisePropertyChanged("Data23");
+                if ((object.ReferenceEquals(this.Data23Field, value) != true)) {
+                    this.Data23Field = value;
+                    this.RaisePropertyChanged("Data23");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=16)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data24 {
             get {
                 return this.Data24Field;
             }
             set {
-                this.Data24Field = value;
-                this.RaisePropertyChanged("Data24");
+                if ((object.ReferenceEquals(this.Data24Field, value) != true)) {
+                    this.Data24Field = value;
+                    this.RaisePropertyChanged("Data24");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=17)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data25 {
             get {
                 return this.Data25Field;
             }
             set {
-                this.Data25Field = value;
-                this.RaisePropertyChanged("Data25");
+                if ((object.ReferenceEquals(this.Data25Field, value) != true)) {
+                    this.Data25Field = value;
+                    this.RaisePropertyChanged("Data25");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=18)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data26 {
             get {
                 return this.Data26Field;
             }
             set {
-                this.Data26Field = value;
-                this.RaisePropertyChanged("Data26");
+                if ((object.ReferenceEquals(this.Data26Field, value) != true)) {
+                    this.Data26Field = value;
+                    this.RaisePropertyChanged("Data26");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=19)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data27 {
             get {
                 return this.Data27Field;
             }
             set {
-                this.Data27Field = value;
-                this.RaisePropertyChanged("Data27");
+                if ((object.ReferenceEquals(this.Data27Field, value) != true)) {
+                    this.Data27Field = value;
+                    this.RaisePropertyChanged("Data27");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=20)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data28 {
             get {
                 return this.Data28Field;
             }
             set {
-                this.Data28Field = value;
-                this.RaisePropertyChanged("Data28");
+                if ((object.ReferenceEquals(this.Data28Field, value) != true)) {
+                    this.Data28Field = value;
+                    this.RaisePropertyChanged("Data28");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=21)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data29 {
             get {
                 return this.Data29Field;
             }
             set {
-                this.Data29Field = value;
-                this.RaisePropertyChanged("Data29");
+                if ((object.ReferenceEquals(this.Data29Field, value) != true)) {
+                    this.Data29Field = value;
+                    this.RaisePropertyChanged("Data29");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=22)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data3 {
             get {
                 return this.Data3Field;
             }
             set {
-                this.Data3Field = value;
-                this.RaisePropertyChanged("Data3");
+                if ((object.ReferenceEquals(this.Data3Field, value) != true)) {
+                    this.Data3Field = value;
+                    this.RaisePropertyChanged("Data3");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=23)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data30 {
             get {
                 return this.Data30Field;
             }
             set {
-                this.Data30Field = value;
-                this.RaisePropertyChanged("Data30");
+                if ((object.ReferenceEquals(this.Data30Field, value) != true)) {
+                    this.Data30Field = value;
+                    this.RaisePropertyChanged("Data30");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=24)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data31 {
             get {
                 return this.Data31Field;
             }
             set {
-                this.Data31Field = value;
-                this.RaisePropertyChanged("Data31");
+                if ((object.ReferenceEquals(this.Data31Field, value) != true)) {
+                    this.Data31Field = value;
+                    this.RaisePropertyChanged("Data31");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=25)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data32 {
             get {
                 return this.Data32Field;
             }
             set {
-                this.Data32Field = value;
-                this.RaisePropertyChanged("Data32");
+                if ((object.ReferenceEquals(this.Data32Field, value) != true)) {
+                    this.Data32Field = value;
+                    this.RaisePropertyChanged("Data32");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=26)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data33 {
             get {
                 return this.Data33Field;
             }
             set {
-                this.Data33Field = value;
-                this.RaisePropertyChanged("Data33");
+                if ((object.ReferenceEquals(this.Data33Field, value) != true)) {
+                    this.Data33Field = value;
+                    this.RaisePropertyChanged("Data33");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=27)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data34 {
             get {
                 return this.Data34Field;
             }
             set {
-                this.Data34Field = value;
-                this.RaisePropertyChanged("Data34");
+                if ((object.ReferenceEquals(this.Data34Field, value) != true)) {
+                    this.Data34Field = value;
+                    this.RaisePropertyChanged("Data34");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=28)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data35 {
             get {
                 return this.Data35Field;
             }
             set {
-                this.Data35Field = value;
-                this.RaisePropertyChanged("Data35");
+                if ((object.ReferenceEquals(this.Data35Field, value) != true)) {
+                    this.Data35Field = value;
+                    this.RaisePropertyChanged("Data35");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=29)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data36 {
             get {
                 return this.Data36Field;
             }
             set {
-                this.Data36Field = value;
-                this.RaisePropertyChanged("Data36");
+                if ((object.ReferenceEquals(this.Data36Field, value) != true)) {
+                    this.Data36Field = value;
+                    this.RaisePropertyChanged("Data36");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=30)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data37 {
             get {
                 return this.Data37Field;
             }
             set {
-                this.Data37Field = value;
-                this.RaisePropertyChanged("Data37");
+                if ((object.ReferenceEquals(this.Data37Field, value) != true)) {
+                    this.Data37Field = value;
+                    this.RaisePropertyChanged("Data37");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=31)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data38 {
             get {
                 return this.Data38Field;
             }
             set {
-                this.Data38Field = value;
-                this.RaisePropertyChanged("Data38");
+                if ((object.ReferenceEquals(this.Data38Field, value) != true)) {
+                    this.Data38Field = value;
+                    this.RaisePropertyChanged("Data38");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=32)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data39 {
             get {
                 return this.Data39Field;
             }
             set {
-                this.Data39Field = value;
-                this.RaisePropertyChanged("Data39");
+                if ((object.ReferenceEquals(this.Data39Field, value) != true)) {
+                    this.Data39Field = value;
+                    this.RaisePropertyChanged("Data39");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=33)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data4 {
             get {
                 return this.Data4Field;
             }
             set {
-                this.Data4Field = value;
-                this.RaisePropertyChanged("Data4");
+                if ((object.ReferenceEquals(this.Data4Field, value) != true)) {
+                    this.Data4Field = value;
+                    this.RaisePropertyChanged("Data4");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=34)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data40 {
             get {
                 return this.Data40Field;
             }
             set {
-                this.Data40Field = value;
-                this.RaisePropertyChanged("Data40");
+                if ((object.ReferenceEquals(this.Data40Field, value) != true)) {
+                    this.Data40Field = value;
+                    this.RaisePropertyChanged("Data40");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=35)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data5 {
             get {
                 return this.Data5Field;
             }
             set {
-                this.Data5Field = value;
-                this.RaisePropertyChanged("Data5");
+                if ((object.ReferenceEquals(this.Data5Field, value) != true)) {
+                    this.Data5Field = value;
+                    this.RaisePropertyChanged("Data5");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=36)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data6 {
             get {
                 return this.Data6Field;
             }
             set {
-                this.Data6Field = value;
-                this.RaisePropertyChanged("Data6");
+                if ((object.ReferenceEquals(this.Data6Field, value) != true)) {
+                    this.Data6Field = value;
+                    this.RaisePropertyChanged("Data6");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=37)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data7 {
             get {
                 return this.Data7Field;
             }
             set {
-                this.Data7Field = value;
-                this.RaisePropertyChanged("Data7");
+                if ((object.ReferenceEquals(this.Data7Field, value) != true)) {
+                    this.Data7Field = value;
+                    this.RaisePropertyChanged("Data7");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=38)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data8 {
             get {
                 return this.Data8Field;
             }
             set {
-                this.Data8Field = value;
-                this.RaisePropertyChanged("Data8");
+                if ((object.ReferenceEquals(this.Data8Field, value) != true)) {
+                    this.Data8Field = value;
+                    this.RaisePropertyChanged("Data8");
+                }
             }
         }
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=39)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string Data9 {
             get {
                 return this.Data9Field;
             }
             set {
-                this.Data9Field = value;
-                this.RaisePropertyChanged("Data9");
+                if ((object.ReferenceEquals(this.Data9Field, value) != true)) {
+                    this.Data9Field = value;
+                    this.RaisePropertyChanged("Data9");
+                }
             }
         }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SpustitBackend")]
-    public partial class ReturnBinary : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReturnBinary", Namespace="http://schemas.datacontract.org/2004/07/TestApplication")]
+    public partial class ReturnBinary : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private byte[] BinaryDataField;
         
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] BinaryData {
             get {
                 return this.BinaryDataField;
             }
             set {
-                this.BinaryDataField = value;
-                this.RaisePropertyChanged("BinaryData");
+                if ((object.ReferenceEquals(this.BinaryDataField, value) != true)) {
+                    this.BinaryDataField = value;
+                    this.RaisePropertyChanged("BinaryData");
+                }
+            }
+        }
+        
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }
@@ -1203,6 +1066,15 @@ namespace TestApplication.ServiceReference1 {
             set {
                 this.StringField = value;
                 this.RaisePropertyChanged("String");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -274,4 +274,59 @@ namespace TestApplication.ServiceReference1 {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class WCFTestClient : System.ServiceModel.ClientBase<TestApplication.ServiceReference1.IWCFTest>, TestApplication.ServiceReference1.IWCFTest {
+        
+        public WCFTestClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public TestApplication.ServiceReference1.ReturnFormat1 Return1() {
+            return base.Channel.Return1();
+        }
+        
+        public TestApplication.ServiceReference1.ReturnFormat5 Return5() {
+            return base.Channel.Return5();
+        }
+        
+        public TestApplication.ServiceReference1.ReturnFormat10 Return10() {
+            return base.Channel.Return10();
+        }
+        
+        public TestApplication.ServiceReference1.ReturnFormat20 Return20() {
+            return base.Channel.Return20();
+        }
+        
+        public TestApplication.ServiceReference1.ReturnFormat40 Return40() {
+            return base.Channel.Return40();
+        }
+        
+        public TestApplication.ServiceReference1.ReturnBinary ReturnBinaryData(int bytes) {
+            return base.Channel.ReturnBinaryData(bytes);
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class WCFTestStreamingClient : System.ServiceModel.ClientBase<TestApplication.ServiceReference1.IWCFTestStreaming>, TestApplication.ServiceReference1.IWCFTestStreaming {
+        
+        public WCFTestStreamingClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        TestApplication.ServiceReference1.UploadFileResponse TestApplication.ServiceReference1.IWCFTestStreaming.UploadFile(TestApplication.ServiceReference1.UploadFileRequest request) {
+            return base.Channel.UploadFile(request);
+        }
+        
+        public int UploadFile(string filename, System.IO.Stream FileByteStream) {
+            TestApplication.ServiceReference1.UploadFileRequest inValue = new TestApplication.ServiceReference1.UploadFileRequest();
+            inValue.filename = filename;
+            inValue.FileByteStream = FileByteStream;
+            TestApplication.ServiceReference1.UploadFileResponse retVal = ((TestApplication.ServiceReference1.IWCFTestStreaming)(this)).UploadFile(inValue);
+            return retVal.length;
+        }
+    }
 }
