@@ -21,6 +21,8 @@ start wcf-host "WCF host started" mono 003_WCFServiceLibrary/host/bin/Debug/net4
 start web-api "Web API server started" mono 004_WebAPIServerClasses/host/bin/Debug/net48/WebAPIHost.exe || exit 1
 fail=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
-  mono "$XUNIT" "$dll" -noshadow || fail=1
+  mono "$XUNIT" "$dll" -noshadow | tee -a "$LOGS/tests.log"
+  [ "${PIPESTATUS[0]}" -eq 0 ] || fail=1
 done
+awk -F'[:,] *' '/Total: /{for(i=1;i<NF;i++){if($i~/Total$/)t+=$(i+1); if($i~/Errors$|Failed$/)f+=$(i+1); if($i~/Skipped$/)s+=$(i+1)}} END{printf "%d passed, %d failed, %d skipped\n", t-f-s, f, s}' "$LOGS/tests.log"
 exit $fail
