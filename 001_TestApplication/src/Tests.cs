@@ -278,9 +278,7 @@ namespace TestApplication
             // after Open for every binding.
             netTcpTestClient.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
             bindingVector.Add(new WCFAutoTestBinding() { client = netTcpTestClient, name = "netTcp-default" });
-            // Uses the same "netTcpBinding-default" configuration as the previous entry; only the
-            // recorded name differs.
-            ServiceReference1.WCFTestClient netTcp2TestClient = new ServiceReference1.WCFTestClient("netTcpBinding-default");
+            ServiceReference1.WCFTestClient netTcp2TestClient = new ServiceReference1.WCFTestClient("netTcpBinding-defaultWithReliable");
             netTcp2TestClient.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
             bindingVector.Add(new WCFAutoTestBinding() { client = netTcp2TestClient, name = "netTcp-defaultWithReliable" });
             return bindingVector;
