@@ -33,7 +33,7 @@ namespace TestApplication
 
         /// <summary>
         /// Runs on the UI thread once DoWork ends, whether it finished, threw or was cancelled. The
-        /// form closes in every case.
+        /// form closes in every case, after showing the error of a run that threw.
         /// </summary>
         private void bworker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -41,6 +41,10 @@ namespace TestApplication
             if (e.Cancelled)
             {
                 TestCancelled();
+            }
+            else if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
             }
             Close();
         }
@@ -154,7 +158,7 @@ namespace TestApplication
             }
 
             // This runs outside any try. A failure here ends the worker, and RunWorkerCompleted
-            // still closes the form.
+            // shows it and still closes the form.
             UploadData(_ip);
             bworker.ReportProgress(5, "Testy dokončeny. Program se zavře.");
         }
@@ -248,6 +252,7 @@ namespace TestApplication
             // expires.
             client1.Timeout = new TimeSpan(1, 0, 0);
             var response = client1.PostAsJsonAsync("api/Test/UploadResults", data).Result;
+            response.EnsureSuccessStatusCode();
         }
 
         protected override void Dispose(bool disposing)

@@ -86,6 +86,26 @@ namespace TestApplication001Tests
         }
 
         [Fact]
+        public void ReportThatTheServerCannotStoreFailsTheRun()
+        {
+            // A file where the server keeps its reports: UploadResults answers 500.
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_WebAPIServerClasses/host/bin/Debug/net48/results");
+            Directory.CreateDirectory(folder);
+            Directory.Move(folder, folder + "-kept");
+            try
+            {
+                File.WriteAllText(folder, "");
+                TargetInvocationException ex = Assert.Throws<TargetInvocationException>(() => CallForm1("UploadData", new List<MeasuredTime>()));
+                Assert.IsType<System.Net.Http.HttpRequestException>(ex.InnerException);
+            }
+            finally
+            {
+                File.Delete(folder);
+                Directory.Move(folder + "-kept", folder);
+            }
+        }
+
+        [Fact]
         public void WCFClientAnswersEveryFieldThroughBasicHttp()
         {
             TestApplication.ServiceReference1.WCFTestClient client = new TestApplication.ServiceReference1.WCFTestClient("basicHttpBinding-default");
