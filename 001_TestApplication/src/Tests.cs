@@ -200,6 +200,7 @@ namespace TestApplication
         /// Runs _repeatTimes rounds; each round times every dataSiz download once as JSON and once
         /// as XML.
         /// </summary>
+            httpClient.Dispose();
         public void WebAPIBinaryTest()
         {
             HttpClient httpClient = new HttpClient();
@@ -261,6 +262,7 @@ namespace TestApplication
         /// configuration name in the application config, including its spelling, or construction
         /// throws.
         /// </summary>
+            httpClient.Dispose();
         public List<WCFAutoTestBinding> ReturnBindings()
         {
             List<WCFAutoTestBinding> bindingVector = new List<WCFAutoTestBinding>();

@@ -187,6 +187,7 @@ namespace TestApplication
             // Ten hours, longer than the other tests, because the largest binary reply is 10000000
             // bytes and XML or JSON encoding of binary enlarges it further.
             httpClient.Timeout = new TimeSpan(10, 0, 0);
+            httpClient.Dispose();
 
             for (int i = 0; i < _repeatTimes; i++)
             {
@@ -248,6 +249,7 @@ namespace TestApplication
         /// </summary>
         public List<WCFAutoTestBinding> ReturnBindings()
         {
+            httpClient.Dispose();
             List<WCFAutoTestBinding> clients = new List<WCFAutoTestBinding>();
             
             clients.Add(new WCFAutoTestBinding() { client = new WCF.WCFTestClient("basicHttpBinding-default"), name = "basicHttp-default" });
