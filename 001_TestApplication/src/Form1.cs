@@ -172,9 +172,9 @@ namespace TestApplication
             WebClientExtended client = new WebClientExtended();
             // Same host and port as UploadData uses.
             client.BaseAddress = "http://" + _ip + ":63282/";
-            DateTime start = DateTime.Now;
+            DateTime start = Tests.PreciseNow;
             byte[] result = client.DownloadData("speedtest.jpg");
-            DateTime end = DateTime.Now;
+            DateTime end = Tests.PreciseNow;
 
             TimeSpan time = end - start;
             // The double quotient is truncated. For example, 500000 bytes in 250 ms gives 2000

@@ -42,6 +42,15 @@ namespace TestApplication
 
         }
 
+        /// <summary>
+        /// The clock of every timing here. DateTime.Now moves in steps of the system clock tick,
+        /// about 10-16 ms on Windows, so a short call would record 0 or one step; this clock moves
+        /// with Stopwatch.
+        /// </summary>
+        internal static DateTime PreciseNow { get { return clockStart + clock.Elapsed; } }
+        static readonly DateTime clockStart = DateTime.Now;
+        static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+
 
         /// <summary>
         /// Repeats _repeatTimes * 5 rounds; each round times Return1..Return40 once as JSON and
@@ -69,11 +78,9 @@ namespace TestApplication
                 response = httpClient.GetAsync("api/Test/Return20").Result;
                 response = httpClient.GetAsync("api/Test/Return40").Result;
 
-                // DateTime.Now has a coarse resolution, on the order of 10-16 ms, so small
-                // responses can record 0 or one tick step.
-                DateTime timeStart = DateTime.Now;
+                DateTime timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return1").Result;
-                DateTime timeEnd = DateTime.Now;
+                DateTime timeEnd = PreciseNow;
                 // A non-success status throws here and aborts the whole test, so the
                 // IsSuccessStatusCode check below is always true when reached.
                 response.EnsureSuccessStatusCode();
@@ -86,9 +93,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return5").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -97,9 +104,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return10").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -108,9 +115,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return20").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -119,9 +126,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return40").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -135,9 +142,9 @@ namespace TestApplication
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(r => r.MediaType == "application/json").Single());
                 httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("text/xml"));
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return1").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -146,9 +153,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return5").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -157,9 +164,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return10").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -168,9 +175,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return20").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -179,9 +186,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milisecons = time.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return40").Result;
-                timeEnd = DateTime.Now;
+                timeEnd = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -193,6 +200,7 @@ namespace TestApplication
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(r => r.MediaType == "text/xml").Single());
 
             }
+            httpClient.Dispose();
 
         }
 
@@ -200,7 +208,6 @@ namespace TestApplication
         /// Runs _repeatTimes rounds; each round times every dataSiz download once as JSON and once
         /// as XML.
         /// </summary>
-            httpClient.Dispose();
         public void WebAPIBinaryTest()
         {
             HttpClient httpClient = new HttpClient();
@@ -222,9 +229,9 @@ namespace TestApplication
                 DateTime timeEnd;
                 foreach (int siz in dataSiz)
                 {
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.GetAsync("api/Test/ReturnBinaryData?bytes=" + siz).Result;
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
                     {
@@ -240,9 +247,9 @@ namespace TestApplication
                 httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("text/xml"));
                 foreach (int siz in dataSiz)
                 {
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.GetAsync("api/Test/ReturnBinaryData?bytes=" + siz).Result;
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
                     {
@@ -255,6 +262,7 @@ namespace TestApplication
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(r => r.MediaType == "text/xml").Single());
 
             }
+            httpClient.Dispose();
         }
 
         /// <summary>
@@ -262,7 +270,6 @@ namespace TestApplication
         /// configuration name in the application config, including its spelling, or construction
         /// throws.
         /// </summary>
-            httpClient.Dispose();
         public List<WCFAutoTestBinding> ReturnBindings()
         {
             List<WCFAutoTestBinding> bindingVector = new List<WCFAutoTestBinding>();
@@ -329,9 +336,9 @@ namespace TestApplication
                 for (int j = 0; j < bindingVector.Count(); j++)
                 {
 
-                    DateTime timeStart = DateTime.Now;
+                    DateTime timeStart = PreciseNow;
                     TestApplication.ServiceReference1.ReturnFormat1 ret1 = bindingVector[j].client.Return1();
-                    DateTime timeEnd = DateTime.Now;
+                    DateTime timeEnd = PreciseNow;
                     // A timing is recorded only when Data1 equals "-"; any other reply is dropped
                     // silently, and a null reply throws.
                     if (ret1.Data1 == "-")
@@ -340,36 +347,36 @@ namespace TestApplication
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     TestApplication.ServiceReference1.ReturnFormat5 ret5 = bindingVector[j].client.Return5();
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     if (ret5.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     TestApplication.ServiceReference1.ReturnFormat10 ret10 = bindingVector[j].client.Return10();
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     if (ret10.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     TestApplication.ServiceReference1.ReturnFormat20 ret20 = bindingVector[j].client.Return20();
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     if (ret20.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     TestApplication.ServiceReference1.ReturnFormat40 ret40 = bindingVector[j].client.Return40();
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     if (ret40.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
@@ -415,9 +422,9 @@ namespace TestApplication
                         if (bindingVector[j].name == "udp-default" && siz > 10000) continue;
                         for (int i = 0; i < _repeatTimes; i++)  //WCFBinaryTest
                         {
-                            timeStart = DateTime.Now;
+                            timeStart = PreciseNow;
                             TestApplication.ServiceReference1.ReturnBinary ret = bindingVector[j].client.ReturnBinaryData(siz);
-                            timeEnd = DateTime.Now;
+                            timeEnd = PreciseNow;
                             // A reply is counted only when it contains exactly siz bytes; a short
                             // or failed reply is left out of the results.
                             if (ret.BinaryData.Count() == siz)
@@ -471,9 +478,9 @@ namespace TestApplication
                     byte[] fileToSent = new byte[siz];
                     Random rnd = new Random();
                     rnd.NextBytes(fileToSent);
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.PostAsJsonAsync("api/Test/UploadFileByParameter", fileToSent).Result;
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
 
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
@@ -502,9 +509,9 @@ namespace TestApplication
                     Random rnd = new Random();
                     rnd.NextBytes(fileToSentForm2);
                     File.WriteAllBytes("uploadedFile.dat", fileToSentForm2);
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     byte[] answByte = client.UploadFile("api/Test/UploadFileByForm", "uploadedFile.dat");
-                    timeEnd = DateTime.Now;
+                    timeEnd = PreciseNow;
                     string answ = Encoding.UTF8.GetString(answByte);
                     // The form endpoint must reply with a bare integer in UTF-8; any other body
                     // makes Int32.Parse throw.
@@ -559,9 +566,9 @@ namespace TestApplication
                             // A fresh stream is made for each call, because an upload reads the
                             // stream to its end.
                             Stream ms = new MemoryStream(fileToSent);
-                            timeStart = DateTime.Now;
+                            timeStart = PreciseNow;
                             int ret = bindingVector[j].client.UploadFile("testFile.dat", ms);
-                            timeEnd = DateTime.Now;
+                            timeEnd = PreciseNow;
 
                             // UploadFile returns the length the server reports; a timing is kept
                             // only when that equals siz.

@@ -27,6 +27,15 @@ namespace TestApplication
             uplDataSiz = new int[] { 500000, 1000000, 5000000, 10000000 };
         }
 
+        /// <summary>
+        /// The clock of every timing here. DateTime.Now moves in steps of the system clock tick,
+        /// about 10-16 ms on Windows, so a short call would record 0 or one step; this clock moves
+        /// with Stopwatch.
+        /// </summary>
+        private static DateTime PreciseNow { get { return clockStart + clock.Elapsed; } }
+        private static readonly DateTime clockStart = DateTime.Now;
+        private static readonly System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+
         public void WebAPIFormatTest()
         {
             HttpClient httpClient = new HttpClient();
@@ -56,9 +65,9 @@ namespace TestApplication
                 // Only the round trip of GetAsync is timed; deserialising the body with
                 // ReadAsAsync happens after timeStop, so parsing cost is excluded from every
                 // WebAPI measurement.
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return1").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 // EnsureSuccessStatusCode throws on a non-success status, so the
                 // IsSuccessStatusCode branch below is always entered when reached; a failing call
                 // ends the whole test with no measurement recorded for later sizes.
@@ -70,9 +79,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return5").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -81,9 +90,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return10").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -92,9 +101,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return20").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -103,9 +112,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return40").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -119,9 +128,9 @@ namespace TestApplication
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(f => f.MediaType == "application/json").Single());
                 httpClient.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("text/xml"));
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return1").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -130,9 +139,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milisecons = format1TotalXml.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return5").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -141,9 +150,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milisecons = format1TotalXml.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return10").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -152,9 +161,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milisecons = format1TotalXml.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return20").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -163,9 +172,9 @@ namespace TestApplication
                     _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milisecons = format1TotalXml.TotalMilliseconds });
                 }
 
-                timeStart = DateTime.Now;
+                timeStart = PreciseNow;
                 response = httpClient.GetAsync("api/Test/Return40").Result;
-                timeStop = DateTime.Now;
+                timeStop = PreciseNow;
                 response.EnsureSuccessStatusCode();
                 if (response.IsSuccessStatusCode)
                 {
@@ -178,6 +187,7 @@ namespace TestApplication
                 // without duplicating it.
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(f => f.MediaType == "text/xml").Single());
             }
+            httpClient.Dispose();
         }
 
         public void WebAPIBinaryTest()
@@ -187,7 +197,6 @@ namespace TestApplication
             // Ten hours, longer than the other tests, because the largest binary reply is 10000000
             // bytes and XML or JSON encoding of binary enlarges it further.
             httpClient.Timeout = new TimeSpan(10, 0, 0);
-            httpClient.Dispose();
 
             for (int i = 0; i < _repeatTimes; i++)
             {
@@ -207,9 +216,9 @@ namespace TestApplication
 
                 foreach (int size in dataSiz)
                 {
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.GetAsync("api/Test/ReturnBinaryData?bytes=" + size).Result;
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
                     {
@@ -226,9 +235,9 @@ namespace TestApplication
 
                 foreach (int size in dataSiz)
                 {
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.GetAsync("api/Test/ReturnBinaryData?bytes=" + size).Result;
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
                     {
@@ -240,6 +249,7 @@ namespace TestApplication
 
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(f => f.MediaType == "text/xml").Single());
             }
+            httpClient.Dispose();
         }
 
         /// <summary>
@@ -249,7 +259,6 @@ namespace TestApplication
         /// </summary>
         public List<WCFAutoTestBinding> ReturnBindings()
         {
-            httpClient.Dispose();
             List<WCFAutoTestBinding> clients = new List<WCFAutoTestBinding>();
             
             clients.Add(new WCFAutoTestBinding() { client = new WCF.WCFTestClient("basicHttpBinding-default"), name = "basicHttp-default" });
@@ -330,9 +339,9 @@ namespace TestApplication
 
                 for (int j = 0; j < clients.Count; j++)
                 {
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result1 = clients[j].client.Return1();
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     // A measurement is recorded only when Data1 equals "-", so a reply that does
                     // not match the expected content is silently left out rather than failing the
                     // run.
@@ -342,36 +351,36 @@ namespace TestApplication
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + clients[j].name, Milisecons = format1A1A1.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result2 = clients[j].client.Return5();
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     if (result2.Data1 == "-")
                     {
                         TimeSpan format5A1A1 = timeStop - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + clients[j].name, Milisecons = format5A1A1.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result3 = clients[j].client.Return10();
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     if (result3.Data1 == "-")
                     {
                         TimeSpan format10A1A1 = timeStop - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + clients[j].name, Milisecons = format10A1A1.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result4 = clients[j].client.Return20();
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     if (result4.Data1 == "-")
                     {
                         TimeSpan format20A1A1 = timeStop - timeStart;
                         _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + clients[j].name, Milisecons = format20A1A1.TotalMilliseconds });
                     }
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result5 = clients[j].client.Return40();
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     if (result5.Data1 == "-")
                     {
                         TimeSpan format40A1A1 = timeStop - timeStart;
@@ -411,9 +420,9 @@ namespace TestApplication
 
                     for (int j = 0; j < _repeatTimes; j++)
                     {
-                        timeStart = DateTime.Now;
+                        timeStart = PreciseNow;
                         var result = clients[i].client.ReturnBinaryData(size);
-                        timeStop = DateTime.Now;
+                        timeStop = PreciseNow;
                         
                         // Only replies whose byte count equals the requested size are counted; a
                         // truncated reply yields no measurement.
@@ -462,9 +471,9 @@ namespace TestApplication
                     var r = new Random();
                     r.NextBytes(data);
 
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     response = httpClient.PostAsJsonAsync("api/Test/UploadFileByParameter", data).Result;
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
                     response.EnsureSuccessStatusCode();
                     if (response.IsSuccessStatusCode)
                     {
@@ -497,9 +506,9 @@ namespace TestApplication
 
                     // Writing the file happens before timeStart, so disk time is excluded; the
                     // timed span covers reading the file and sending it.
-                    timeStart = DateTime.Now;
+                    timeStart = PreciseNow;
                     var result = webClient.UploadFile("api/Test/UploadFileByForm", "uploadedFile.dat");
-                    timeStop = DateTime.Now;
+                    timeStop = PreciseNow;
 
                     string dataString = Encoding.UTF8.GetString(result);
                     // The reply body is taken as a UTF-8 integer; a non-numeric reply makes
@@ -546,9 +555,9 @@ namespace TestApplication
                             // rewinding.
                             Stream dataStream = new MemoryStream(data);
 
-                            timeStart = DateTime.Now;
+                            timeStart = PreciseNow;
                             var result = clients[i].client.UploadFile("testFile.dat", dataStream);
-                            timeStop = DateTime.Now;
+                            timeStop = PreciseNow;
 
                             // UploadFile returns the number of bytes the server received; a
                             // mismatch means the upload is not recorded.
