@@ -57,8 +57,13 @@ namespace TestApplication
             // it for a finished run. In the other order, Export would stay disabled.
             ChangeStateToStop();
 
-            // Export is offered only when the run was not cancelled, so a partly filled
-            // _measuredTimes is never exported.
+            // Export is offered only when the run neither threw nor was cancelled, so a partly
+            // filled _measuredTimes is never exported.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             if(!e.Cancelled)
             {
                 btnExport.Enabled = true;
