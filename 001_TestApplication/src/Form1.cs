@@ -235,8 +235,8 @@ namespace TestApplication
                 result += uniqueformat + Environment.NewLine;
                 // Sum is a double, so a name with no samples divides by a zero count and prints
                 // NaN instead of throwing. Its Values list is then empty.
-                result += "Average:" + _measuredTimes.Where(i => i.MeasureType == uniqueformat).Select(i => i.Milisecons).Sum() / _measuredTimes.Where(i => i.MeasureType == uniqueformat).Count() + " Values: " + Environment.NewLine;
-                foreach (var item in _measuredTimes.Where(i => i.MeasureType == uniqueformat).Select(i => i.Milisecons))
+                result += "Average:" + _measuredTimes.Where(i => i.MeasureType == uniqueformat).Select(i => i.Milliseconds).Sum() / _measuredTimes.Where(i => i.MeasureType == uniqueformat).Count() + " Values: " + Environment.NewLine;
+                foreach (var item in _measuredTimes.Where(i => i.MeasureType == uniqueformat).Select(i => i.Milliseconds))
                 {
                     result += item + Environment.NewLine;
                 }

@@ -6,6 +6,6 @@ namespace TestApplication
     class MeasuredTime
     {
         public string MeasureType { get; set; }
-        public double Milisecons { get; set; }
+        public double Milliseconds { get; set; }
     }
 }

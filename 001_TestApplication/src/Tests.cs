@@ -90,7 +90,7 @@ namespace TestApplication
                     // response-header time is measured.
                     ReturnFormat1 retv = response.Content.ReadAsAsync<ReturnFormat1>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -101,7 +101,7 @@ namespace TestApplication
                 {
                     ReturnFormat5 retv = response.Content.ReadAsAsync<ReturnFormat5>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -112,7 +112,7 @@ namespace TestApplication
                 {
                     ReturnFormat10 retv = response.Content.ReadAsAsync<ReturnFormat10>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -123,7 +123,7 @@ namespace TestApplication
                 {
                     ReturnFormat20 retv = response.Content.ReadAsAsync<ReturnFormat20>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -134,7 +134,7 @@ namespace TestApplication
                 {
                     ReturnFormat40 retv = response.Content.ReadAsAsync<ReturnFormat40>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 // Swaps JSON for XML on the same client, so the XML timings below reuse the
@@ -150,7 +150,7 @@ namespace TestApplication
                 {
                     ReturnFormat1 retv = response.Content.ReadAsAsync<ReturnFormat1>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -161,7 +161,7 @@ namespace TestApplication
                 {
                     ReturnFormat5 retv = response.Content.ReadAsAsync<ReturnFormat5>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -172,7 +172,7 @@ namespace TestApplication
                 {
                     ReturnFormat10 retv = response.Content.ReadAsAsync<ReturnFormat10>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -183,7 +183,7 @@ namespace TestApplication
                 {
                     ReturnFormat20 retv = response.Content.ReadAsAsync<ReturnFormat20>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -194,7 +194,7 @@ namespace TestApplication
                 {
                     ReturnFormat40 retv = response.Content.ReadAsAsync<ReturnFormat40>().Result;
                     TimeSpan time = timeEnd - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milisecons = time.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 httpClient.DefaultRequestHeaders.Accept.Remove(httpClient.DefaultRequestHeaders.Accept.Where(r => r.MediaType == "text/xml").Single());
@@ -237,7 +237,7 @@ namespace TestApplication
                     {
                         ReturnBinary retv = response.Content.ReadAsAsync<ReturnBinary>().Result;
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + siz + "-JSON", Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + siz + "-JSON", Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -255,7 +255,7 @@ namespace TestApplication
                     {
                         ReturnBinary retv = response.Content.ReadAsAsync<ReturnBinary>().Result;
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + siz + "-XML", Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + siz + "-XML", Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -344,7 +344,7 @@ namespace TestApplication
                     if (ret1.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -353,7 +353,7 @@ namespace TestApplication
                     if (ret5.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -362,7 +362,7 @@ namespace TestApplication
                     if (ret10.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -371,7 +371,7 @@ namespace TestApplication
                     if (ret20.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -380,7 +380,7 @@ namespace TestApplication
                     if (ret40.Data1 == "-")
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                 }
@@ -430,7 +430,7 @@ namespace TestApplication
                             if (ret.BinaryData.Count() == siz)
                             {
                                 TimeSpan time = timeEnd - timeStart;
-                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + siz + "-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + siz + "-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                             }
 
                         }
@@ -491,7 +491,7 @@ namespace TestApplication
                         if (retv.Integer == siz)
                         {
                             TimeSpan time = timeEnd - timeStart;
-                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + siz + "-AsParameter", Milisecons = time.TotalMilliseconds });
+                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + siz + "-AsParameter", Milliseconds = time.TotalMilliseconds });
                         }
                     }
                 }
@@ -520,7 +520,7 @@ namespace TestApplication
                     if (siz == sizAnsw)
                     {
                         TimeSpan time = timeEnd - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + siz + "-MultiPart", Milisecons = time.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + siz + "-MultiPart", Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -575,7 +575,7 @@ namespace TestApplication
                             if (ret == siz)
                             {
                                 TimeSpan time = timeEnd - timeStart;
-                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Upload-" + siz + "-" + bindingVector[j].name, Milisecons = time.TotalMilliseconds });
+                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Upload-" + siz + "-" + bindingVector[j].name, Milliseconds = time.TotalMilliseconds });
                             }
 
 

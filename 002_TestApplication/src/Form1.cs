@@ -565,8 +565,8 @@ namespace TestApplication
                     sw.WriteLine(mt);
                     // The average is the sum of the label's values divided by their count. For
                     // values 12, 15 and 11 that is 38 / 3.
-                    sw.WriteLine($"Average:{_measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milisecons).Sum() / _measuredTimes.Where(i => i.MeasureType == mt).Count()}");
-                    foreach (var i in _measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milisecons))
+                    sw.WriteLine($"Average:{_measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milliseconds).Sum() / _measuredTimes.Where(i => i.MeasureType == mt).Count()}");
+                    foreach (var i in _measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milliseconds))
                     {
                         sw.Write(i + ";");
                     }
@@ -584,8 +584,8 @@ namespace TestApplication
                 foreach (var mt in typeOfMeasure)
                 {
                     sw.WriteLine(mt);
-                    sw.WriteLine($"Average:{_measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milisecons).Sum() / _measuredTimes.Where(i => i.MeasureType == mt).Count()} Values:");
-                    foreach (var i in _measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milisecons))
+                    sw.WriteLine($"Average:{_measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milliseconds).Sum() / _measuredTimes.Where(i => i.MeasureType == mt).Count()} Values:");
+                    foreach (var i in _measuredTimes.Where(i => i.MeasureType == mt).Select(i => i.Milliseconds))
                     {
                         sw.WriteLine(i);
                     }

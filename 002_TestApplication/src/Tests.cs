@@ -76,7 +76,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat1>().Result;
                     TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -87,7 +87,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat5>().Result;
                     TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -98,7 +98,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat10>().Result;
                     TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -109,7 +109,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat20>().Result;
                     TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -120,7 +120,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat40>().Result;
                     TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                 }
 
                 // Swapping the Accept header makes the server return the same endpoints as XML;
@@ -136,7 +136,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat1>().Result;
                     TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -147,7 +147,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat5>().Result;
                     TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -158,7 +158,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat10>().Result;
                     TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -169,7 +169,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat20>().Result;
                     TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -180,7 +180,7 @@ namespace TestApplication
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat40>().Result;
                     TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                 }
 
                 // Leaves Accept empty again so the next repetition can add application/json
@@ -226,7 +226,7 @@ namespace TestApplication
                         TimeSpan format1TotalJson = timeStop - timeStart;
                         // The label carries the byte count and format, e.g. a size of 5000 gives
                         // "WebAPI-Binary-5000-JSON".
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-"+size+"-JSON", Milisecons = format1TotalJson.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-"+size+"-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
                     }
                 }
 
@@ -243,7 +243,7 @@ namespace TestApplication
                     {
                         var tmp = response.Content.ReadAsAsync<ReturnBinary>().Result;
                         TimeSpan format1TotalXml = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + size + "-XML", Milisecons = format1TotalXml.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + size + "-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
                     }
                 }
 
@@ -348,7 +348,7 @@ namespace TestApplication
                     if (result1.Data1 == "-")
                     {
                         TimeSpan format1A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + clients[j].name, Milisecons = format1A1A1.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + clients[j].name, Milliseconds = format1A1A1.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -357,7 +357,7 @@ namespace TestApplication
                     if (result2.Data1 == "-")
                     {
                         TimeSpan format5A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + clients[j].name, Milisecons = format5A1A1.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + clients[j].name, Milliseconds = format5A1A1.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -366,7 +366,7 @@ namespace TestApplication
                     if (result3.Data1 == "-")
                     {
                         TimeSpan format10A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + clients[j].name, Milisecons = format10A1A1.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + clients[j].name, Milliseconds = format10A1A1.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -375,7 +375,7 @@ namespace TestApplication
                     if (result4.Data1 == "-")
                     {
                         TimeSpan format20A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + clients[j].name, Milisecons = format20A1A1.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + clients[j].name, Milliseconds = format20A1A1.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
@@ -384,7 +384,7 @@ namespace TestApplication
                     if (result5.Data1 == "-")
                     {
                         TimeSpan format40A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + clients[j].name, Milisecons = format40A1A1.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + clients[j].name, Milliseconds = format40A1A1.TotalMilliseconds });
                     }
                 }
 
@@ -429,7 +429,7 @@ namespace TestApplication
                         if (result.BinaryData.Count() == size)
                         {
                             TimeSpan binaryA1A1 = timeStop - timeStart;
-                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + size + "-" + clients[i].name, Milisecons = binaryA1A1.TotalMilliseconds });
+                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + size + "-" + clients[i].name, Milliseconds = binaryA1A1.TotalMilliseconds });
                         }
                     }
                 }
@@ -483,7 +483,7 @@ namespace TestApplication
                         if (result.Integer == size)
                         {
                             TimeSpan diff = (timeStop - timeStart);
-                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + size + "-AsParameter", Milisecons = diff.TotalMilliseconds });
+                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + size + "-AsParameter", Milliseconds = diff.TotalMilliseconds });
                         }
                     }
                 }
@@ -518,7 +518,7 @@ namespace TestApplication
                     if (size == dataInt)
                     {
                         TimeSpan diff = (timeStop - timeStart);
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + size + "-MultiPart", Milisecons = diff.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Upload-" + size + "-MultiPart", Milliseconds = diff.TotalMilliseconds });
                     }
                 }
                 httpClient.Dispose();
@@ -564,7 +564,7 @@ namespace TestApplication
                             if (result == size)
                             {
                                 TimeSpan diff = (timeStop - timeStart);
-                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Upload-" + size + "-" + clients[i].name, Milisecons = diff.TotalMilliseconds });
+                                _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Upload-" + size + "-" + clients[i].name, Milliseconds = diff.TotalMilliseconds });
                             }
                         }
                     }

@@ -74,9 +74,9 @@ namespace TestApplication001Tests
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_WebAPIServerClasses/host/bin/Debug/net48/results");
             string[] before = Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
             List<MeasuredTime> measuredTimes = new List<MeasuredTime>() {
-                new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = 12 },
-                new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = 14 },
-                new MeasuredTime() { MeasureType = "WCF-Upload-1000000-netTcp-Buffering", Milisecons = 7 } };
+                new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = 12 },
+                new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = 14 },
+                new MeasuredTime() { MeasureType = "WCF-Upload-1000000-netTcp-Buffering", Milliseconds = 7 } };
             CallForm1("UploadData", measuredTimes);
             string report = File.ReadAllText(Directory.GetFiles(folder).Except(before).Single());
             string[] sections = report.Split(new[] { Environment.NewLine + "-------------------------" + Environment.NewLine }, StringSplitOptions.None);

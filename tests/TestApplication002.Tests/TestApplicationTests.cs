@@ -81,8 +81,8 @@ namespace TestApplication002Tests
             try
             {
                 Form1 form = Form(new List<MeasuredTime>() {
-                    new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = 12 },
-                    new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milisecons = 14 } });
+                    new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = 12 },
+                    new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = 14 } });
                 try
                 {
                     Call(form, "btnExport_Click", null, EventArgs.Empty);
