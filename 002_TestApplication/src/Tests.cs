@@ -75,8 +75,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat1>().Result;
-                    TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -86,8 +86,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat5>().Result;
-                    TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -97,8 +97,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat10>().Result;
-                    TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -108,8 +108,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat20>().Result;
-                    TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -119,8 +119,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat40>().Result;
-                    TimeSpan format1TotalJson = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-JSON", Milliseconds = time.TotalMilliseconds });
                 }
 
                 // Swapping the Accept header makes the server return the same endpoints as XML;
@@ -135,8 +135,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat1>().Result;
-                    TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format1-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -146,8 +146,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat5>().Result;
-                    TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format5-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -157,8 +157,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat10>().Result;
-                    TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format10-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -168,8 +168,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat20>().Result;
-                    TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format20-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 timeStart = PreciseNow;
@@ -179,8 +179,8 @@ namespace TestApplication
                 if (response.IsSuccessStatusCode)
                 {
                     var tmp = response.Content.ReadAsAsync<ReturnFormat40>().Result;
-                    TimeSpan format1TotalXml = timeStop - timeStart;
-                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                    TimeSpan time = timeStop - timeStart;
+                    _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Format40-XML", Milliseconds = time.TotalMilliseconds });
                 }
 
                 // Leaves Accept empty again so the next repetition can add application/json
@@ -223,10 +223,10 @@ namespace TestApplication
                     if (response.IsSuccessStatusCode)
                     {
                         var tmp = response.Content.ReadAsAsync<ReturnBinary>().Result;
-                        TimeSpan format1TotalJson = timeStop - timeStart;
+                        TimeSpan time = timeStop - timeStart;
                         // The label carries the byte count and format, e.g. a size of 5000 gives
                         // "WebAPI-Binary-5000-JSON".
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-"+size+"-JSON", Milliseconds = format1TotalJson.TotalMilliseconds });
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-"+size+"-JSON", Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -242,8 +242,8 @@ namespace TestApplication
                     if (response.IsSuccessStatusCode)
                     {
                         var tmp = response.Content.ReadAsAsync<ReturnBinary>().Result;
-                        TimeSpan format1TotalXml = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + size + "-XML", Milliseconds = format1TotalXml.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WebAPI-Binary-" + size + "-XML", Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -340,51 +340,51 @@ namespace TestApplication
                 for (int j = 0; j < clients.Count; j++)
                 {
                     timeStart = PreciseNow;
-                    var result1 = clients[j].client.Return1();
+                    var ret1 = clients[j].client.Return1();
                     timeStop = PreciseNow;
                     // A measurement is recorded only when Data1 equals "-", so a reply that does
                     // not match the expected content is silently left out rather than failing the
                     // run.
-                    if (result1.Data1 == "-")
+                    if (ret1.Data1 == "-")
                     {
-                        TimeSpan format1A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + clients[j].name, Milliseconds = format1A1A1.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format1-" + clients[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
-                    var result2 = clients[j].client.Return5();
+                    var ret5 = clients[j].client.Return5();
                     timeStop = PreciseNow;
-                    if (result2.Data1 == "-")
+                    if (ret5.Data1 == "-")
                     {
-                        TimeSpan format5A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + clients[j].name, Milliseconds = format5A1A1.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format5-" + clients[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
-                    var result3 = clients[j].client.Return10();
+                    var ret10 = clients[j].client.Return10();
                     timeStop = PreciseNow;
-                    if (result3.Data1 == "-")
+                    if (ret10.Data1 == "-")
                     {
-                        TimeSpan format10A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + clients[j].name, Milliseconds = format10A1A1.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format10-" + clients[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
-                    var result4 = clients[j].client.Return20();
+                    var ret20 = clients[j].client.Return20();
                     timeStop = PreciseNow;
-                    if (result4.Data1 == "-")
+                    if (ret20.Data1 == "-")
                     {
-                        TimeSpan format20A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + clients[j].name, Milliseconds = format20A1A1.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format20-" + clients[j].name, Milliseconds = time.TotalMilliseconds });
                     }
 
                     timeStart = PreciseNow;
-                    var result5 = clients[j].client.Return40();
+                    var ret40 = clients[j].client.Return40();
                     timeStop = PreciseNow;
-                    if (result5.Data1 == "-")
+                    if (ret40.Data1 == "-")
                     {
-                        TimeSpan format40A1A1 = timeStop - timeStart;
-                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + clients[j].name, Milliseconds = format40A1A1.TotalMilliseconds });
+                        TimeSpan time = timeStop - timeStart;
+                        _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Format40-" + clients[j].name, Milliseconds = time.TotalMilliseconds });
                     }
                 }
 
@@ -428,8 +428,8 @@ namespace TestApplication
                         // truncated reply yields no measurement.
                         if (result.BinaryData.Count() == size)
                         {
-                            TimeSpan binaryA1A1 = timeStop - timeStart;
-                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + size + "-" + clients[i].name, Milliseconds = binaryA1A1.TotalMilliseconds });
+                            TimeSpan time = timeStop - timeStart;
+                            _measuredTimes.Add(new MeasuredTime() { MeasureType = "WCF-Binary-" + size + "-" + clients[i].name, Milliseconds = time.TotalMilliseconds });
                         }
                     }
                 }
