@@ -167,11 +167,11 @@ namespace TestApplication
         /// Times one download of speedtest.jpg and turns the throughput into the value passed to
         /// Tests.
         /// </summary>
-        private int DetermineTimes(string _ip)
+        private int DetermineTimes(string ip)
         {
             WebClientExtended client = new WebClientExtended();
             // Same host and port as UploadData uses.
-            client.BaseAddress = "http://" + _ip + ":63282/";
+            client.BaseAddress = "http://" + ip + ":63282/";
             DateTime start = Tests.PreciseNow;
             byte[] result = client.DownloadData("speedtest.jpg");
             DateTime end = Tests.PreciseNow;
@@ -187,7 +187,7 @@ namespace TestApplication
             return expectedTimeToRun;
         }
 
-        private void UploadData(string _ip)
+        private void UploadData(string ip)
         {
 
             // Each name must equal a MeasureType string exactly, because the comparison is ordinal
@@ -246,12 +246,12 @@ namespace TestApplication
             // PostAsJsonAsync serializes a byte array as a JSON base64 string, so the server
             // receives the UTF-8 report in that encoded form.
             var data = System.Text.Encoding.UTF8.GetBytes(result);
-            HttpClient client1 = new HttpClient();
-            client1.BaseAddress = new Uri("http://" + _ip + ":63282/");
+            HttpClient httpClient = new HttpClient();
+            httpClient.BaseAddress = new Uri("http://" + ip + ":63282/");
             // Result blocks the worker thread until the post completes or this one-hour timeout
             // expires.
-            client1.Timeout = new TimeSpan(1, 0, 0);
-            var response = client1.PostAsJsonAsync("api/Test/UploadResults", data).Result;
+            httpClient.Timeout = new TimeSpan(1, 0, 0);
+            var response = httpClient.PostAsJsonAsync("api/Test/UploadResults", data).Result;
             response.EnsureSuccessStatusCode();
         }
     }

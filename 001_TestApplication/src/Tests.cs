@@ -287,9 +287,9 @@ namespace TestApplication
             // after Open for every binding.
             netTcpTestClient.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
             bindingVector.Add(new WCFAutoTestBinding() { client = netTcpTestClient, name = "netTcp-default" });
-            ServiceReference1.WCFTestClient netTcp2TestClient = new ServiceReference1.WCFTestClient("netTcpBinding-defaultWithReliable");
-            netTcp2TestClient.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
-            bindingVector.Add(new WCFAutoTestBinding() { client = netTcp2TestClient, name = "netTcp-defaultWithReliable" });
+            ServiceReference1.WCFTestClient netTcpReliableTestClient = new ServiceReference1.WCFTestClient("netTcpBinding-defaultWithReliable");
+            netTcpReliableTestClient.InnerChannel.OperationTimeout = new TimeSpan(1, 0, 0);
+            bindingVector.Add(new WCFAutoTestBinding() { client = netTcpReliableTestClient, name = "netTcp-defaultWithReliable" });
             return bindingVector;
         }
 
