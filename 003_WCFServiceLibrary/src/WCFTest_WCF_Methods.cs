@@ -27,104 +27,104 @@ namespace WCFServiceLibrary
     {
         public ReturnFormat1 Return1()
         {
-            ReturnFormat1 Data1 = new ReturnFormat1();
-            Data1.Data1 = "-";
-            return Data1;
+            ReturnFormat1 Format = new ReturnFormat1();
+            Format.Data1 = "-";
+            return Format;
         }
         public ReturnFormat5 Return5()
         {
-            ReturnFormat5 Data1 = new ReturnFormat5();
-            Data1.Data1 = "-";
-            Data1.Data2 = "A";
-            Data1.Data3 = "B";
-            Data1.Data4 = "C";
-            Data1.Data5 = "D";
-            return Data1;
+            ReturnFormat5 Format = new ReturnFormat5();
+            Format.Data1 = "-";
+            Format.Data2 = "A";
+            Format.Data3 = "B";
+            Format.Data4 = "C";
+            Format.Data5 = "D";
+            return Format;
         }
         public ReturnFormat10 Return10()
         {
-            ReturnFormat10 Data1 = new ReturnFormat10();
-            Data1.Data1 = "-";
-            Data1.Data2 = "A";
-            Data1.Data3 = "B";
-            Data1.Data4 = "C";
-            Data1.Data5 = "D";
-            Data1.Data6 = "E";
-            Data1.Data7 = "F";
-            Data1.Data8 = "G";
-            Data1.Data9 = "H";
-            Data1.Data10 = "I";
-            return Data1;
+            ReturnFormat10 Format = new ReturnFormat10();
+            Format.Data1 = "-";
+            Format.Data2 = "A";
+            Format.Data3 = "B";
+            Format.Data4 = "C";
+            Format.Data5 = "D";
+            Format.Data6 = "E";
+            Format.Data7 = "F";
+            Format.Data8 = "G";
+            Format.Data9 = "H";
+            Format.Data10 = "I";
+            return Format;
         }
         public ReturnFormat20 Return20()
         {
-            ReturnFormat20 Data1 = new ReturnFormat20();
-            Data1.Data1 = "-";
-            Data1.Data2 = "A";
-            Data1.Data3 = "B";
-            Data1.Data4 = "C";
-            Data1.Data5 = "D";
-            Data1.Data6 = "E";
-            Data1.Data7 = "F";
-            Data1.Data8 = "G";
-            Data1.Data9 = "H";
-            Data1.Data10 = "I";
-            Data1.Data11 = "J";
-            Data1.Data12 = "K";
-            Data1.Data13 = "L";
-            Data1.Data14 = "M";
-            Data1.Data15 = "N";
-            Data1.Data16 = "O";
-            Data1.Data17 = "P";
-            Data1.Data18 = "Q";
-            Data1.Data19 = "R";
-            Data1.Data20 = "S";
-            return Data1;
+            ReturnFormat20 Format = new ReturnFormat20();
+            Format.Data1 = "-";
+            Format.Data2 = "A";
+            Format.Data3 = "B";
+            Format.Data4 = "C";
+            Format.Data5 = "D";
+            Format.Data6 = "E";
+            Format.Data7 = "F";
+            Format.Data8 = "G";
+            Format.Data9 = "H";
+            Format.Data10 = "I";
+            Format.Data11 = "J";
+            Format.Data12 = "K";
+            Format.Data13 = "L";
+            Format.Data14 = "M";
+            Format.Data15 = "N";
+            Format.Data16 = "O";
+            Format.Data17 = "P";
+            Format.Data18 = "Q";
+            Format.Data19 = "R";
+            Format.Data20 = "S";
+            return Format;
         }
         public ReturnFormat40 Return40()
         {
-            ReturnFormat40 Data1 = new ReturnFormat40();
-            Data1.Data1 = "-";
-            Data1.Data2 = "A";
-            Data1.Data3 = "B";
-            Data1.Data4 = "C";
-            Data1.Data5 = "D";
-            Data1.Data6 = "E";
-            Data1.Data7 = "F";
-            Data1.Data8 = "G";
-            Data1.Data9 = "H";
-            Data1.Data10 = "I";
-            Data1.Data11 = "J";
-            Data1.Data12 = "K";
-            Data1.Data13 = "L";
-            Data1.Data14 = "M";
-            Data1.Data15 = "N";
-            Data1.Data16 = "O";
-            Data1.Data17 = "P";
-            Data1.Data18 = "Q";
-            Data1.Data19 = "R";
-            Data1.Data20 = "S";
-            Data1.Data21 = "T";
-            Data1.Data22 = "U";
-            Data1.Data23 = "V";
-            Data1.Data24 = "W";
-            Data1.Data25 = "X";
-            Data1.Data26 = "Y";
-            Data1.Data27 = "Z";
-            Data1.Data28 = "1";
-            Data1.Data29 = "2";
-            Data1.Data30 = "3";
-            Data1.Data31 = "4";
-            Data1.Data32 = "5";
-            Data1.Data33 = "6";
-            Data1.Data34 = "7";
-            Data1.Data35 = "8";
-            Data1.Data36 = "9";
-            Data1.Data37 = "0";
-            Data1.Data38 = "-";
-            Data1.Data39 = ".";
-            Data1.Data40 = "{}";
-            return Data1;
+            ReturnFormat40 Format = new ReturnFormat40();
+            Format.Data1 = "-";
+            Format.Data2 = "A";
+            Format.Data3 = "B";
+            Format.Data4 = "C";
+            Format.Data5 = "D";
+            Format.Data6 = "E";
+            Format.Data7 = "F";
+            Format.Data8 = "G";
+            Format.Data9 = "H";
+            Format.Data10 = "I";
+            Format.Data11 = "J";
+            Format.Data12 = "K";
+            Format.Data13 = "L";
+            Format.Data14 = "M";
+            Format.Data15 = "N";
+            Format.Data16 = "O";
+            Format.Data17 = "P";
+            Format.Data18 = "Q";
+            Format.Data19 = "R";
+            Format.Data20 = "S";
+            Format.Data21 = "T";
+            Format.Data22 = "U";
+            Format.Data23 = "V";
+            Format.Data24 = "W";
+            Format.Data25 = "X";
+            Format.Data26 = "Y";
+            Format.Data27 = "Z";
+            Format.Data28 = "1";
+            Format.Data29 = "2";
+            Format.Data30 = "3";
+            Format.Data31 = "4";
+            Format.Data32 = "5";
+            Format.Data33 = "6";
+            Format.Data34 = "7";
+            Format.Data35 = "8";
+            Format.Data36 = "9";
+            Format.Data37 = "0";
+            Format.Data38 = "-";
+            Format.Data39 = ".";
+            Format.Data40 = "{}";
+            return Format;
         }
 
         public ReturnBinary ReturnBinaryData(int bytes)
